@@ -168,8 +168,8 @@ using LansaTo.Optimizely.Plugin;
                 WriteLiteral("\n                                            <button type=\"submit\" class=\"mdc-ripple-upgraded epi-uif-text-button mdc-button mdc-button--unelevated\"><div class=\"mdc-button__ripple\"></div><span class=\"mdc-button__label\">Request new token</span></button>\n                                        ");
             }
             );
-            // For forms whose method is not get, the form helper adds an antiforgery token by
-            // default, so the post carries a token the receiving action can validate.
+            // With an explicit action the form helper adds no antiforgery token by default, so
+            // each form sets Antiforgery, and the post carries a token the action can validate.
             __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper = CreateTagHelper<global::Microsoft.AspNetCore.Mvc.TagHelpers.FormTagHelper>();
             __tagHelperExecutionContext.Add(__Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper);
             // Added next to the form helper so deferred end-of-form content is written inside this
@@ -193,8 +193,9 @@ AddHtmlAttributeValue("", 2219, Model.PluginUrl, 2219, 16, false);
             // generating one from routing. Adding it afterwards would be too late.
             EndAddHtmlAttributeValues(__tagHelperExecutionContext);
             // The form helper's Method comes from the shared attribute. Because it is post rather
-            // than get, the default antiforgery behaviour applies.
+            // than get, the antiforgery token can be added.
             __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Method = (string)__tagHelperAttribute_0.Value;
+            __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Antiforgery = true;
             // Also puts method="post" on the element's own attributes, so the rendered tag carries
             // it.
             __tagHelperExecutionContext.AddTagHelperAttribute(__tagHelperAttribute_0);
@@ -275,6 +276,7 @@ AddHtmlAttributeValue("", 3690, Model.PluginUrl, 3690, 16, false);
             AddHtmlAttributeValue("", 3706, "/EnablePrepublishCheck", 3706, 22, true);
             EndAddHtmlAttributeValues(__tagHelperExecutionContext);
             __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Method = (string)__tagHelperAttribute_0.Value;
+            __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Antiforgery = true;
             __tagHelperExecutionContext.AddTagHelperAttribute(__tagHelperAttribute_0);
             // Runs only when the enable form is being rendered, because this whole block sits
             // inside the disabled-state branch.
@@ -575,6 +577,7 @@ AddHtmlAttributeValue("", 6112, Model.PluginUrl, 6112, 16, false);
             AddHtmlAttributeValue("", 6128, "/Save", 6128, 5, true);
             EndAddHtmlAttributeValues(__tagHelperExecutionContext);
             __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Method = (string)__tagHelperAttribute_0.Value;
+            __Microsoft_AspNetCore_Mvc_TagHelpers_FormTagHelper.Antiforgery = true;
             __tagHelperExecutionContext.AddTagHelperAttribute(__tagHelperAttribute_0);
             // Runs the helpers after the action and method are in place, as with the other forms.
             await __tagHelperRunner.RunAsync(__tagHelperExecutionContext);

@@ -1,0 +1,1 @@
+[assembly: Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItem(typeof(AspNetCoreGeneratedDocument.LansaTo_Optimizely_Plugin_Views_Views_LansatoAdmin_Index), "mvc.1.0.view", "/LansaTo.Optimizely.Plugin.Views/Views/LansatoAdmin/Index.cshtml")]
